@@ -30,8 +30,9 @@ public class PoseReflector : MonoBehaviour
         if (sourcePose == null || drivenPose == null) return;
 
         // Reflect expects a unit-length normal; with the default up, (1,2,3) becomes (1,-2,3).
-        drivenPose.position = Vector3.Reflect(sourcePose.position, Vector3.Normalize(planeNormal));
-        drivenPose.rotation = ReflectRotation(sourcePose.rotation, Vector3.Normalize(planeNormal));
+        var normal = Vector3.Normalize(planeNormal);
+        drivenPose.position = Vector3.Reflect(sourcePose.position, normal);
+        drivenPose.rotation = ReflectRotation(sourcePose.rotation, normal);
     }
 
     Quaternion ReflectRotation(Quaternion source, Vector3 normal)
